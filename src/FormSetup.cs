@@ -1364,12 +1364,11 @@ namespace UV8D
             cmb_Temp.Focus();
         }
         /// <summary>
-        /// Writes the item chosen in the shown list into the grid's current cell. The selection
-        /// made while the list is hidden, and a cleared list, write nothing.
+        /// Writes the chosen item into the grid's current cell; a cleared list writes nothing.
         /// </summary>
         private void SetCellValue(DataGridView dgv, ComboBox cmb_Temp)
         {
-            if (cmb_Temp.Visible && cmb_Temp.SelectedIndex >= 0 && dgv.CurrentCell != null)
+            if (cmb_Temp.SelectedIndex >= 0 && dgv.CurrentCell != null)
             {
                 dgv.CurrentCell.Value = cmb_Temp.SelectedItem.ToString();
             }

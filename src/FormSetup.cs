@@ -156,7 +156,7 @@ namespace UV8D
                 {
                     strReturn = "OFF";
                 }
-                else if (on && off != false)
+                else if (on && off)
                 {
                     if (nValue == 0)
                     {
@@ -204,7 +204,7 @@ namespace UV8D
                 {
                     strReturn = "关";
                 }
-                else if (on && off != false)
+                else if (on && off)
                 {
                     if (nValue == 0)
                     {
@@ -271,7 +271,7 @@ namespace UV8D
                         strReturn = string.Format("{0}ms", nStep);
                     }
                 }
-                else if (on && off != false)
+                else if (on && off)
                 {
                     if (nValue == 0)
                     {
@@ -315,7 +315,7 @@ namespace UV8D
                         strReturn = string.Format("{0}毫秒", nStep);
                     }
                 }
-                else if (on && off != false)
+                else if (on && off)
                 {
                     if (nValue == 0)
                     {
@@ -426,7 +426,7 @@ namespace UV8D
             ushort nReturn = 0;
             nReturn = high;
             nReturn <<= 8;
-            nReturn += (ushort)low;
+            nReturn += low;
             return nReturn;
         }
         /// <summary>

@@ -34,7 +34,6 @@ namespace UV8D
         private string GetQTDQT(int nBegin)
         {
             StringBuilder strValue = new StringBuilder();
-            string tmp = "";
             string strReturn = "";
             if (ShareData.DataList[nBegin] == 0 && ShareData.DataList[nBegin + 1] == 0)
             {
@@ -62,17 +61,14 @@ namespace UV8D
                 // For example, bytes 0x41,0x53 give 5 (1+4), then 2, then 3, which makes "DN523".
                 if ((ShareData.DataList[nBegin] & 1) > 0)
                 {
-                    tmp = string.Format("{0}", (ShareData.DataList[nBegin + 1] & 0xC0) / 64 + 4);
+                    strValue.Append((ShareData.DataList[nBegin + 1] & 0xC0) / 64 + 4);
                 }
                 else
                 {
-                    tmp = string.Format("{0}", (ShareData.DataList[nBegin + 1] & 0xC0) / 64);
+                    strValue.Append((ShareData.DataList[nBegin + 1] & 0xC0) / 64);
                 }
-                strValue.Append(tmp);
-                tmp = string.Format("{0}", (ShareData.DataList[nBegin + 1] & 0x38) / 8);
-                strValue.Append(tmp);
-                tmp = string.Format("{0}", ShareData.DataList[nBegin + 1] & 7);
-                strValue.Append(tmp);
+                strValue.Append((ShareData.DataList[nBegin + 1] & 0x38) / 8);
+                strValue.Append(ShareData.DataList[nBegin + 1] & 7);
                 strReturn = strValue.ToString();
             }
             else
